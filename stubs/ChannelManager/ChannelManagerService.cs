@@ -176,7 +176,10 @@ namespace ChannelManager
         /// <returns>The host, not started yet</returns>
         public WebApplication Host(int port, string certificateFile)
         {
-            CertificateRequest certificateRequest = new CertificateRequest("CN=localhost", RSA.Create(2048), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+            // The host name stands only in the alternative names: a subject of CN=localhost would
+            // be looked up as the machine's own certificate of that subject (ssl-cert's snakeoil),
+            // and the chain would not be trusted.
+            CertificateRequest certificateRequest = new CertificateRequest("CN=ChannelManager stand-in", RSA.Create(2048), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
             SubjectAlternativeNameBuilder alternativeNames = new SubjectAlternativeNameBuilder();
             alternativeNames.AddDnsName("localhost");
             certificateRequest.CertificateExtensions.Add(alternativeNames.Build());
