@@ -66,6 +66,11 @@ namespace SelbeRix
         /// Poslední GetRatePlansResponse odpověď
         /// </summary>
         private static GetRatePlansResponse s_lastRatePlansResponse;
+
+        /// <summary>
+        /// Hotel poslední GetRatePlansResponse odpovědi
+        /// </summary>
+        private static string s_lastRatePlansHotelId;
         #endregion
 
         #region Private methods
@@ -149,12 +154,13 @@ namespace SelbeRix
                 }
 
                 //Konfigurace
-                ChannelManagerSoapClient proxy = GetServiceProxy(url, proxyServer, proxyPort, readTimeout);
+                using ChannelManagerSoapClient proxy = GetServiceProxy(url, proxyServer, proxyPort, readTimeout);
 
-                // The rate plan list is kept in a static field and reused by every later call in
-                // the process, so a plan added on the channel side is sent only after a full
-                // update or a restart. It is also refetched when the last fetch left it null.
-                if (s_lastRatePlansResponse == null || fullUdpate)
+                // The rate plan list is kept in a static field and reused by later calls in the
+                // process for the same hotel, so a plan added on the channel side is sent only
+                // after a full update or a restart. It is also refetched when the last fetch left
+                // it null or answered an error, or when the call is for another hotel.
+                if (s_lastRatePlansResponse == null || fullUdpate || !String.IsNullOrEmpty(s_lastRatePlansResponse.Status.ErrorMsg) || s_lastRatePlansHotelId != updateInventoryRequestMessage.inventoryUpdate.hotelId)
                 {
                     //Stáhnu aktuální dostupné rate plany
                     GetRatePlansRequest getRatePlansRequest = new GetRatePlansRequest();
@@ -165,9 +171,9 @@ namespace SelbeRix
                     // text, and the catch reports this as a PROXY failure.
                     getRatePlansRequest.Credentials.HotelId = Int32.Parse(updateInventoryRequestMessage.inventoryUpdate.hotelId);
                     s_lastRatePlansResponse = proxy.GetRatePlans(getRatePlansRequest);
-                    // An error from the rate plan fetch stops all rate sending below, and the
-                    // response stays cached, so the next call without fullUdpate skips the fetch
-                    // and reuses it as it is.
+                    s_lastRatePlansHotelId = updateInventoryRequestMessage.inventoryUpdate.hotelId;
+                    // An error from the rate plan fetch stops all rate sending below, and the next
+                    // call fetches the rate plans again.
                     if (!String.IsNullOrEmpty(s_lastRatePlansResponse.Status.ErrorMsg))
                     {
                         failures.Add(new B2011UpdateInventoryResponse.messageFailure() { message = s_lastRatePlansResponse.Status.ErrorMsg});
@@ -337,7 +343,7 @@ namespace SelbeRix
                 }
 
                 //Konfigurace
-                ChannelManagerSoapClient proxy = GetServiceProxy(url, proxyServer, proxyPort, readTimeout);
+                using ChannelManagerSoapClient proxy = GetServiceProxy(url, proxyServer, proxyPort, readTimeout);
 
                 //Stáhnu objednávky
                 GetOrdersRequest getOrdersRequest = new GetOrdersRequest();

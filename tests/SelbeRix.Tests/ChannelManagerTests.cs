@@ -46,7 +46,7 @@ namespace SelbeRix.Tests
     }
 
     // The tests of one class run one after another, as the rate plans cached by SelbeRixProxy
-    // need; each passes fullUdpate=true for a fresh fetch.
+    // need; each starts with fullUdpate=true for a fresh fetch.
     public class ChannelManagerTests : IClassFixture<ChannelManagerFixture>
     {
         private static readonly DateTime s_retrieval = new DateTime(2024, 1, 15, 10, 0, 0, DateTimeKind.Utc);
@@ -57,9 +57,9 @@ namespace SelbeRix.Tests
             m_fixture = fixture;
         }
 
-        private B2011UpdateInventoryResponse.message UpdateInventory(string xml)
+        private B2011UpdateInventoryResponse.message UpdateInventory(string xml, bool fullUdpate = true)
         {
-            return SelbeRixProxyTests.Read<B2011UpdateInventoryResponse.message>(new SelbeRixProxy().UpdateInventory(m_fixture.Url, null, 0, 30000, xml, true));
+            return SelbeRixProxyTests.Read<B2011UpdateInventoryResponse.message>(new SelbeRixProxy().UpdateInventory(m_fixture.Url, null, 0, 30000, xml, fullUdpate));
         }
 
         private B2011GetBookingResponse.message GetBooking(string xml, DateTime lastRetrieval)
@@ -90,6 +90,21 @@ namespace SelbeRix.Tests
 
             Assert.StartsWith("Invalid credentials", Assert.Single(wrongPassword.failure).message);
             Assert.Equal("PROXY", Assert.Single(overflow.failure).type);
+        }
+
+        [Fact]
+        public void UpdateInventory_WithoutFullUpdateFetchesRatePlansAgainAfterErrorOrForAnotherHotel()
+        {
+            string xml = File.ReadAllText("UpdateInventory.xml");
+
+            UpdateInventory(xml.Replace("secret", "wrong"));
+            var afterError = UpdateInventory(xml, false);
+            m_fixture.Service.Recorded.Clear();
+            var otherHotel = UpdateInventory(xml.Replace("1001", "1002"), false);
+
+            Assert.Null(afterError.failure);
+            Assert.Null(otherHotel.failure);
+            Assert.Equal(new[] { 21 }, m_fixture.Service.Recorded.Select(u => u.RatePlanId).Distinct());
         }
 
         [Fact]

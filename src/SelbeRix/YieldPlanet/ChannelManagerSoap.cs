@@ -79,7 +79,7 @@ namespace SelbeRix.YieldPlanet {
         // CODEGEN: Generating message contract since the operation GetAPIVersion is neither RPC nor document wrapped.
         [System.ServiceModel.OperationContractAttribute(Action="XmlServices/GetAPIVersion", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        string GetAPIVersion();
+        SelbeRix.YieldPlanet.GetAPIVersionResponse GetAPIVersion(SelbeRix.YieldPlanet.GetAPIVersionRequest request);
         
         // CODEGEN: Generating message contract since the operation GetPartners is neither RPC nor document wrapped.
         [System.ServiceModel.OperationContractAttribute(Action="XmlServices/GetPartners", ReplyAction="*")]

@@ -567,6 +567,14 @@ namespace SelbeRix.YieldPlanet {
     }
     
     /// <remarks/>
+    public partial class GetAPIVersionRequest {
+    }
+    
+    /// <remarks/>
+    public partial class GetAPIVersionResponse {
+    }
+    
+    /// <remarks/>
     public partial class GetPartnersRequest {
     }
     
