@@ -195,10 +195,10 @@ namespace SelbeRix
                         //Procházím rezervace podle pokojů a dnů
                         if (!failures.Any())
                         {
-                            SetMultipleRatesRequest setMultipleOccupancyRateRequest = new SetMultipleRatesRequest();
-                            setMultipleOccupancyRateRequest.Credentials = new UserCredentials();
-                            setMultipleOccupancyRateRequest.Credentials.UserName = updateInventoryRequestMessage.authentication.login;
-                            setMultipleOccupancyRateRequest.Credentials.Password = updateInventoryRequestMessage.authentication.password;
+                            SetMultipleRatesRequest setMultipleRatesRequest = new SetMultipleRatesRequest();
+                            setMultipleRatesRequest.Credentials = new UserCredentials();
+                            setMultipleRatesRequest.Credentials.UserName = updateInventoryRequestMessage.authentication.login;
+                            setMultipleRatesRequest.Credentials.Password = updateInventoryRequestMessage.authentication.password;
                                 
                             //Procházejí se jednotlivé rezervace
                             List<SetRateUnit> rates = new List<SetRateUnit>();
@@ -267,15 +267,15 @@ namespace SelbeRix
                                 rates.Add(rateLast);
                                 rateLast = null;
                             }
-                            setMultipleOccupancyRateRequest.Rates = rates.ToArray();
-                            SetMultipleRatesResponse setMultipleOccupancyRateResponse = proxy.SetMultipleRates(setMultipleOccupancyRateRequest);
-                            if (!String.IsNullOrEmpty(setMultipleOccupancyRateResponse.Status.ErrorMsg))
+                            setMultipleRatesRequest.Rates = rates.ToArray();
+                            SetMultipleRatesResponse setMultipleRatesResponse = proxy.SetMultipleRates(setMultipleRatesRequest);
+                            if (!String.IsNullOrEmpty(setMultipleRatesResponse.Status.ErrorMsg))
                             {
-                                failures.Add(new B2011UpdateInventoryResponse.messageFailure() { message = setMultipleOccupancyRateResponse.Status.ErrorMsg });
+                                failures.Add(new B2011UpdateInventoryResponse.messageFailure() { message = setMultipleRatesResponse.Status.ErrorMsg });
                             }
-                            if (!String.IsNullOrEmpty(setMultipleOccupancyRateResponse.Status.WarningMsg))
+                            if (!String.IsNullOrEmpty(setMultipleRatesResponse.Status.WarningMsg))
                             {
-                                warnings.Add(new B2011UpdateInventoryResponse.messageWarning() { message = setMultipleOccupancyRateResponse.Status.WarningMsg });
+                                warnings.Add(new B2011UpdateInventoryResponse.messageWarning() { message = setMultipleRatesResponse.Status.WarningMsg });
                             }
                         }
                     }
@@ -337,9 +337,9 @@ namespace SelbeRix
                 //Načtu si request XML zprávu
                 B2011GetBookingRequest.message getBookingRequestMessage = null;
                 System.Xml.Serialization.XmlSerializer getBookingRequestSerializer = new System.Xml.Serialization.XmlSerializer(typeof(B2011GetBookingRequest.message));
-                using (System.IO.TextReader getInventoryTextReader = new System.IO.StringReader(xml))
+                using (System.IO.TextReader getBookingTextReader = new System.IO.StringReader(xml))
                 {
-                    getBookingRequestMessage = getBookingRequestSerializer.Deserialize(getInventoryTextReader) as B2011GetBookingRequest.message;
+                    getBookingRequestMessage = getBookingRequestSerializer.Deserialize(getBookingTextReader) as B2011GetBookingRequest.message;
                 }
 
                 //Konfigurace
